@@ -1,5 +1,7 @@
+using System;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using Xunit;
 
 namespace WelreFen.Tests {
@@ -21,6 +23,19 @@ namespace WelreFen.Tests {
 				checkedIndexes++;
 			}
 			Assert.NotEqual(0, checkedIndexes);
+		}
+		
+		// Job 2: the first touch of a Resource class writes the app's ids into the AuditApp.Android library.
+		[Fact]
+		public void FirstTouchWritesLibraryIds() {
+			RuntimeHelpers.RunClassConstructor(typeof(Resource.Layout).TypeHandle);
+			int written = 0;
+			foreach (Type library in typeof(AuditApp.Android.Resource).GetNestedTypes())
+				foreach (FieldInfo field in library.GetFields()) {
+					Assert.Equal(typeof(Resource).GetNestedType(library.Name).GetField(field.Name).GetValue(null), field.GetValue(null));
+					written++;
+				}
+			Assert.Equal(11, written);
 		}
 	}
 }

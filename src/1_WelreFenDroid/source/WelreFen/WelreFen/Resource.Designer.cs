@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+[assembly: global::Android.Runtime.ResourceDesignerAttribute("WelreFen.Resource", IsApplication=true)]
 
 namespace WelreFen {
 	
