@@ -23,11 +23,11 @@ namespace Android.Runtime {
 		public static void UpdateIdValues() {
 			if (updated)
 				return;
-			updated = true;
 			foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies()) {
 				ResourceDesignerAttribute designer = assembly.GetCustomAttribute<ResourceDesignerAttribute>();
 				if (designer == null || !designer.IsApplication)
 					continue;
+				updated = true;
 				assembly.GetType(designer.FullName, true).GetMethod("UpdateIdValues", BindingFlags.Public | BindingFlags.Static).Invoke(null, null);
 				return;
 			}

@@ -1,7 +1,9 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Runtime.Loader;
 using Xunit;
 
 namespace WelreFen.Tests {
@@ -36,6 +38,18 @@ namespace WelreFen.Tests {
 					written++;
 				}
 			Assert.Equal(11, written);
+		}
+		
+		// Job 2: the runtime's own call at start, before the app's assembly is loaded, still leaves the first touch to write the ids.
+		[Fact]
+		public void StartBeforeTheAppLoadsStillWritesLibraryIds() {
+			AssemblyLoadContext context = new AssemblyLoadContext("start", true);
+			Assembly stubs = context.LoadFromAssemblyPath(Path.Combine(AppContext.BaseDirectory, "Stubs.dll"));
+			stubs.GetType("Android.Runtime.ResourceIdManager").GetMethod("UpdateIdValues").Invoke(null, null);
+			Assembly app = context.LoadFromAssemblyPath(Path.Combine(AppContext.BaseDirectory, "WelreFen.dll"));
+			RuntimeHelpers.RunClassConstructor(app.GetType("WelreFen.Resource+Layout").TypeHandle);
+			Assert.Equal(Resource.Layout.intercept_suggestion_layout, stubs.GetType("AuditApp.Android.Resource+Layout").GetField("intercept_suggestion_layout").GetValue(null));
+			context.Unload();
 		}
 	}
 }
