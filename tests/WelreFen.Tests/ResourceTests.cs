@@ -10,7 +10,7 @@ namespace WelreFen.Tests {
 	
 	public class ResourceTests {
 		
-		// Job 1: each Styleable index whose name ends in an attribute picks that attribute's id out of its array.
+		// Each Styleable index whose name ends in an attribute picks that attribute's id out of its array.
 		[Fact]
 		public void StyleableIndexesPickTheirAttributes() {
 			FieldInfo[] fields = typeof(Resource.Styleable).GetFields(BindingFlags.Public | BindingFlags.Static);
@@ -27,7 +27,7 @@ namespace WelreFen.Tests {
 			Assert.NotEqual(0, checkedIndexes);
 		}
 		
-		// Job 2: the first touch of a Resource class writes the app's ids into the AuditApp.Android library.
+		// The first touch of a Resource class writes the app's ids into the AuditApp.Android library.
 		[Fact]
 		public void FirstTouchWritesLibraryIds() {
 			RuntimeHelpers.RunClassConstructor(typeof(Resource.Layout).TypeHandle);
@@ -40,7 +40,7 @@ namespace WelreFen.Tests {
 			Assert.Equal(11, written);
 		}
 		
-		// Job 2: the runtime's own call at start, before the app's assembly is loaded, still leaves the first touch to write the ids.
+		// The runtime's own call at start, before the app's assembly is loaded, still leaves the first touch to write the ids.
 		[Fact]
 		public void StartBeforeTheAppLoadsStillWritesLibraryIds() {
 			AssemblyLoadContext context = new AssemblyLoadContext("start", true);
